@@ -289,6 +289,14 @@ public partial class gmScript : MonoBehaviour
     }
 
     /// <summary>
+    /// This reads back the level that setCurrentLvl saved for the active language. With nothing
+    /// saved, as on a first play or once Awake has cleared a level past the last file, it is 1.
+    /// </summary>
+    public void getCurrentLvl(){
+        current_lvl = ZPlayerPrefs.GetInt("current_lvl_" + current_language, 1, true);
+    }
+
+    /// <summary>
     /// This saves the level number under a key for the active language. The level uses ZPlayerPrefs
     /// while other progress uses PlayerPrefs, so both stores are needed to read it back. An
     /// unlisted language writes nothing.
