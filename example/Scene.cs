@@ -44,6 +44,7 @@ public static class Scene
         [typeof(onClickSettingButton)] = new[] { "SettingButton" },
         [typeof(onClickBuyButton)] = new[] { "BuyButton" },
         [typeof(onClickFreeButton)] = new[] { "FreeButton" },
+        [typeof(onClickFreeAdButton)] = new[] { "Free_Ad_Button" },
         [typeof(onClickCakeButton)] = new[] { "CakeButton" },
         [typeof(onClickAppRating)] = new[] { "RateButton" },
         [typeof(onClickFlagButton)] = new[] { "SettingsFlagButton" },

@@ -116,9 +116,9 @@ public partial class gmScript : MonoBehaviour
             PlayerPrefs.DeleteKey("word5_cake_letters_FR");
             PlayerPrefs.DeleteKey("word6_cake_letters_FR");
         }
-        if (current_language == "RO" && PlayerPrefs.GetInt("current_lvl_RO") > lvlFilesCount)
+        if (current_language == "RO" && ZPlayerPrefs.GetInt("current_lvl_RO") > lvlFilesCount)
         {
-            PlayerPrefs.DeleteKey("current_lvl_RO");
+            ZPlayerPrefs.DeleteKey("current_lvl_RO");
             PlayerPrefs.DeleteKey("current_lvl_RO_word1");
             PlayerPrefs.DeleteKey("current_lvl_RO_word2");
             PlayerPrefs.DeleteKey("current_lvl_RO_word3");

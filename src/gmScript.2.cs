@@ -44,6 +44,9 @@ public partial class gmScript: MonoBehaviour
         getSystemLanguage(); // we consider de language of the player ( english is the default language )
         getCurrentLvl();    //we consider the current level of the player.
         getInterfaceTraduced(); // we picked the part of the interface traduced accordingly to the player's language
+        // The cake points that every change saves are read back and shown on the counter.
+        current_cake_points = ZPlayerPrefs.GetInt("cake_points");
+        CurrentCakePointsDisplay.GetComponent<TextMesh>().text = current_cake_points.ToString();
         // The settings canvas is reset after the translated interface text has been picked. This
         // way it is shown in the player's language.
         ResetSettingsCanvas();

@@ -315,9 +315,9 @@ public partial class gmScript : MonoBehaviour
     public static string word6;
     public int current_lvl;
     public static int current_cake_points;
-    public static int current_cake_points_win;
+    public static int current_cake_points_win = 5;
     public static int current_cake_points_cost;
-    public static int cake_points_ad_reward;
+    public static int cake_points_ad_reward = 40;
     public static int first_play_cake_points;
     public static string current_language;
     /// <summary>
@@ -371,10 +371,10 @@ public partial class gmScript : MonoBehaviour
 
 
     /// <summary>
-    /// This static list is shared and is never initialized here, so it must be assigned before its
-    /// first use.
+    /// This static list is shared. It starts as the eight empty strings that every reset gives it, so
+    /// the first drag has a slot for each letter.
     /// </summary>
-    public static List<string> selectLetter;
+    public static List<string> selectLetter = new List<string>{string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty};
     public static int letterNumber;
     public static int max_number_letters;
     public static string randomized_max_length_word;
