@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,14 +21,23 @@ static class Play
     {
         Environment.SetEnvironmentVariable("LANG", lang);
         Environment.SetEnvironmentVariable("PREFS_FILE", prefsFile ?? NewPrefsFile());
-        foreach (Type type in typeof(gmScript).Assembly.GetTypes())
-        {
-            foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Where(f => !f.IsLiteral && !f.IsInitOnly))
-                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
-            if (type.TypeInitializer != null)
-                type.TypeInitializer.Invoke(null, null);
-        }
+        foreach (KeyValuePair<FieldInfo, object> first in FirstValues)
+            Restore(first.Key, first.Value);
         return new Session();
+    }
+
+    /// <summary>The game's static fields as they are before any of its code has run.</summary>
+    static readonly Dictionary<FieldInfo, object> FirstValues = typeof(gmScript).Assembly.GetTypes()
+        .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+        .Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
+
+    static void Restore(FieldInfo field, object first)
+    {
+        if (first is Array)
+            first = ((Array)first).Clone();
+        else if (first is IList)
+            first = Activator.CreateInstance(first.GetType(), first);
+        field.SetValue(null, first);
     }
 
     public static string NewPrefsFile()
@@ -52,6 +63,18 @@ static class Play
             drag += " " + box;
         }
         return session.Run(drag);
+    }
+
+    /// <summary>Spells every word of the level in turn.</summary>
+    public static void Solve(this Session session, string language, int level)
+    {
+        foreach (string word in Level(language, level))
+            session.Spell(word);
+    }
+
+    public static bool Shown(string name)
+    {
+        return Scene.Find(name).GetComponent<Renderer>().enabled;
     }
 
     public static string Text(string name)

@@ -21,4 +21,49 @@ public class StartTests
         Assert.Equal(string.Concat(words.OrderByDescending(w => w.Length).First().OrderBy(c => c)), circle);
         Assert.Empty(Engine.Log);
     }
+
+    [Fact]
+    public void TheLanguageComesFromTheSystemUnlessOneWasPicked()
+    {
+        Play.Start("fr_FR.UTF-8");
+        Assert.Equal("NIVEAU : 1", Play.Text("CurrentLvlDisplay"));
+        Assert.Equal(Play.Level("FR", 1)[0].Length, Enumerable.Range(1, 6).Count(k => Scene.Find("Word1Square" + k).GetComponent<Renderer>().enabled));
+
+        string prefs = Play.NewPrefsFile();
+        Play.Start("fr_FR.UTF-8", prefs);
+        PlayerPrefs.SetString("language_override", "DE");
+        Play.Start("fr_FR.UTF-8", prefs);
+        Assert.Equal("STUFE : 1", Play.Text("CurrentLvlDisplay"));
+
+        Play.Start("C");
+        Assert.Equal("LEVEL : 1", Play.Text("CurrentLvlDisplay"));
+    }
+
+    [Fact]
+    public void TheLevelIsTheOneSavedForTheLanguage()
+    {
+        string prefs = Play.NewPrefsFile();
+        Play.Start("en_US.UTF-8", prefs);
+        ZPlayerPrefs.SetInt("current_lvl_EN", 2);
+
+        Play.Start("en_US.UTF-8", prefs);
+        Assert.Equal("LEVEL : 2", Play.Text("CurrentLvlDisplay"));
+        Play.Start("it_IT.UTF-8", prefs);
+        Assert.Equal("LIVELLO : 1", Play.Text("CurrentLvlDisplay"));
+    }
+
+    [Fact]
+    public void ASavedLevelPastTheLastFileComesBackAsOne()
+    {
+        foreach (string language in new[] { "RO", "EN" })
+        {
+            string prefs = Play.NewPrefsFile();
+            Play.Start(language.ToLower() + "_XX.UTF-8", prefs);
+            ZPlayerPrefs.SetInt("current_lvl_" + language, 3);
+
+            Play.Start(language.ToLower() + "_XX.UTF-8", prefs);
+            Assert.EndsWith(" : 1", Play.Text("CurrentLvlDisplay"));
+            Assert.Empty(Engine.Log);
+        }
+    }
 }
