@@ -13,7 +13,7 @@ namespace UnityEngine
         static Dictionary<string, string> values = new Dictionary<string, string>();
         static string loadedFrom;
 
-        public static string FilePath
+        static string FilePath
         {
             get
             {

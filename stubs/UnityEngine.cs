@@ -151,11 +151,10 @@ namespace UnityEngine
     {
         float systemDuration = 5f;
 
-        public bool isPlaying { get; private set; }
         public MainModule main { get { return new MainModule(this); } }
 
-        public void Play() { isPlaying = true; }
-        public void Stop() { isPlaying = false; }
+        public void Play() { }
+        public void Stop() { }
 
         public struct MainModule
         {
@@ -279,7 +278,6 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static void Log(object message) { Engine.Log.Add(message.ToString()); }
         public static void LogWarning(object message) { Engine.Log.Add("Warning: " + message); }
     }
 
