@@ -124,7 +124,7 @@ public partial class gmScript : MonoBehaviour {
         FreeCakesTextDisplay.GetComponent<TextMesh> ().color = Color.white;
 
         CurrentCakeCostsDisplay.GetComponent<MeshRenderer> ().sortingLayerName = "Bonus_Cakes";
-        FreeCakesTextDisplay.GetComponent<TextMesh> ().color = Color.white;
+        CurrentCakeCostsDisplay.GetComponent<TextMesh> ().color = Color.white;
 
         RatingTextDisplay.GetComponent<MeshRenderer> ().sortingLayerName = "Bonus_Cakes";
         RatingTextDisplay.GetComponent<TextMesh> ().color = Color.white;
@@ -348,6 +348,8 @@ public partial class gmScript : MonoBehaviour {
             FreeCakesTextDisplay.GetComponent<TextMesh> ().fontSize = 64;
             FreeTextTitle.GetComponent<Text> ().text = "Free Cakes";
             FreeTextTitle.GetComponent<Text> ().fontSize = 42;
+            RatingTextDisplay.GetComponent<TextMesh> ().text = "Rate Us";
+            RatingTextDisplay.GetComponent<TextMesh> ().fontSize = 48;
             FreeTextDesc.GetComponent<Text> ().text = "To get " + cake_points_ad_reward + " cake points, \nwatch video\nadvertisements until\nthey finish!";
 
             Settings_Menu_Title.GetComponent<Text> ().text = "Settings";

@@ -20,9 +20,9 @@ public partial class onClickCakeButton : MonoBehaviour {
 			// from being handled again on later frames.
 			if( current_cake_word1.Length == gmScript.word1.Length && !gmScript.guessed_word1 && gmScript.word1 != string.Empty && current_cake_word1 != string.Empty )
 			{
-				// The guess sound plays only when the sound setting is 0. It plays as soon as the
-				// lengths match, before the letters themselves are compared.
-				if( gmScript.current_sound_setting == 0 )
+				// The guess sound plays only when the sound setting is 0, and only once the letters
+				// match the word, so wrong hint letters of the right length stay silent.
+				if( gmScript.current_sound_setting == 0 && current_cake_word1 == gmScript.word1 )
 				{
 					AudioWordGuessed.GetComponent<AudioSource>().Play(); 
 				}
@@ -124,7 +124,7 @@ public partial class onClickCakeButton : MonoBehaviour {
 			// non-empty and the same length, and the word must not already be guessed.
 			if( current_cake_word2.Length == gmScript.word2.Length && !gmScript.guessed_word2 && gmScript.word2 != string.Empty && current_cake_word2 != string.Empty )
 			{
-				if( gmScript.current_sound_setting == 0 )
+				if( gmScript.current_sound_setting == 0 && current_cake_word2 == gmScript.word2 )
 				{
 					AudioWordGuessed.GetComponent<AudioSource>().Play(); 
 				}
@@ -211,7 +211,7 @@ public partial class onClickCakeButton : MonoBehaviour {
 			// This is the same check, applied to word 3.
 			if( current_cake_word3.Length == gmScript.word3.Length && !gmScript.guessed_word3 && gmScript.word3 != string.Empty && current_cake_word3 != string.Empty )
 			{
-				if( gmScript.current_sound_setting == 0 )
+				if( gmScript.current_sound_setting == 0 && current_cake_word3 == gmScript.word3 )
 				{
 					AudioWordGuessed.GetComponent<AudioSource>().Play(); 
 				}
@@ -303,7 +303,7 @@ public partial class onClickCakeButton : MonoBehaviour {
 			// This is the same check, applied to word 4.
 			if( current_cake_word4.Length == gmScript.word4.Length && !gmScript.guessed_word4 && gmScript.word4 != string.Empty && current_cake_word4 != string.Empty )
 			{
-				if( gmScript.current_sound_setting == 0 )
+				if( gmScript.current_sound_setting == 0 && current_cake_word4 == gmScript.word4 )
 				{
 					AudioWordGuessed.GetComponent<AudioSource>().Play(); 
 				}
@@ -395,7 +395,7 @@ public partial class onClickCakeButton : MonoBehaviour {
 			// This is the same check, applied to word 5.
 			if( current_cake_word5.Length == gmScript.word5.Length && !gmScript.guessed_word5 && gmScript.word5 != string.Empty && current_cake_word5 != string.Empty )
 			{
-				if( gmScript.current_sound_setting == 0 )
+				if( gmScript.current_sound_setting == 0 && current_cake_word5 == gmScript.word5 )
 				{
 					AudioWordGuessed.GetComponent<AudioSource>().Play(); 
 				}
@@ -494,7 +494,7 @@ public partial class onClickCakeButton : MonoBehaviour {
 			// frame, because each block is checked on its own.
 			if( current_cake_word6.Length == gmScript.word6.Length && !gmScript.guessed_word6 && gmScript.word6 != string.Empty && current_cake_word6 != string.Empty )
 			{
-				if( gmScript.current_sound_setting == 0 )
+				if( gmScript.current_sound_setting == 0 && current_cake_word6 == gmScript.word6 )
 				{
 					AudioWordGuessed.GetComponent<AudioSource>().Play(); 
 				}

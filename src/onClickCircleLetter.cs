@@ -134,10 +134,6 @@ public class onClickCircleLetter : MonoBehaviour {
                                 if (current_circle_name != item.name || gmScript.a_word_hass_been_found == false)
                                 {
 
-                                    // Runs before the new letter's flag is set, so
-                                    // every_letter_selected reflects only the picks made before
-                                    // this one.
-                                    everyLetterSelected();
                                     current_selected_letter = item.GetComponent<TextMesh>().text;
                                     current_circle_name = item.name;
 
@@ -265,6 +261,9 @@ public class onClickCircleLetter : MonoBehaviour {
 
                                     }
 
+                                    // Runs after the new letter's flag is set, so
+                                    // every_letter_selected counts this pick too.
+                                    everyLetterSelected();
                                 }
 
 

@@ -63,5 +63,15 @@ public class HintTests
         Assert.Equal(words[1][0] + new string('_', words[1].Length - 1), Play.Row(2, words[1].Length));
         Assert.Equal(words[0], PlayerPrefs.GetString("current_lvl_EN_word1"));
         Assert.Empty(Engine.Log);
+
+        // Saved hint letters of the word's length that are not the word leave it unsolved and silent.
+        string prefs = Play.NewPrefsFile();
+        Play.Start("en_US.UTF-8", prefs);
+        PlayerPrefs.SetString("word1_cake_letters_EN", new string(words[0].Reverse().ToArray()));
+        game = Play.Start("en_US.UTF-8", prefs);
+        game.Run("wait 0.5");
+
+        Assert.DoesNotContain("AudioWordGuessed", Engine.SoundsPlayed);
+        Assert.False(gmScript.guessed_word1);
     }
 }

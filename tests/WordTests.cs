@@ -17,6 +17,14 @@ public class WordTests
         Assert.All(Enumerable.Range(1, word.Length), k => Assert.False(Play.Shown("Word1Balloon" + k)));
         Assert.Equal(word, PlayerPrefs.GetString("current_lvl_EN_word1"));
         Assert.Empty(Engine.Log);
+
+        // A finger held on the last of all the circle's letters has every letter selected.
+        foreach (int k in Enumerable.Range(1, 8).Where(k => Play.Shown("CircleBalloon" + k)).Prepend(1))
+        {
+            Engine.SetPointer(Scene.Find("circle_letter_box" + k).transform.position, true);
+            Engine.Step();
+        }
+        Assert.True(onClickCircleLetter.every_letter_selected);
     }
 
     [Fact]
