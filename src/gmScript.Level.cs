@@ -192,7 +192,7 @@ public partial class gmScript : MonoBehaviour
             guessed_word5 = false;
             guessed_word6 = false;
         }
-        onClickCircleLetter.resetLines1();
+        onClickCircleLetter.requestLinesReset();
         // Unity does not swap scenes on the LoadScene call itself; it does so at the end of the
         // frame. So the lines after it still run on this instance, and the level increment and
         // save below happen before the reloaded scene reads them.

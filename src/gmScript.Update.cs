@@ -868,7 +868,7 @@ public partial class gmScript : MonoBehaviour
 				onClickCircleLetter.is_selected_letter7 = false;
 				onClickCircleLetter.is_selected_letter8 = false;
 
-				a_word_hass_been_found = true;
+				a_word_has_been_found = true;
 
 				// The found word is saved under the current language, so progress on the level
 				// survives a restart. With an unknown language code, nothing is saved.
@@ -984,7 +984,7 @@ public partial class gmScript : MonoBehaviour
 				onClickCircleLetter.is_selected_letter7 = false;
 				onClickCircleLetter.is_selected_letter8 = false;
 
-				a_word_hass_been_found = true;
+				a_word_has_been_found = true;
 
 				if (current_language == "EN")
 				{
@@ -1109,7 +1109,7 @@ public partial class gmScript : MonoBehaviour
 				onClickCircleLetter.is_selected_letter7 = false;
 				onClickCircleLetter.is_selected_letter8 = false;
 
-				a_word_hass_been_found = true;
+				a_word_has_been_found = true;
 
 				if (current_language == "EN")
 				{
@@ -1233,7 +1233,7 @@ public partial class gmScript : MonoBehaviour
 				onClickCircleLetter.is_selected_letter7 = false;
 				onClickCircleLetter.is_selected_letter8 = false;
 
-				a_word_hass_been_found = true;
+				a_word_has_been_found = true;
 
 				// The bonus cakes are credited only when word4 is the last word of the level. The
 				// coroutine runs once for each true entry in bonusWordBool, using that entry's
@@ -1390,7 +1390,7 @@ public partial class gmScript : MonoBehaviour
 				onClickCircleLetter.is_selected_letter7 = false;
 				onClickCircleLetter.is_selected_letter8 = false;
 
-				a_word_hass_been_found = true;
+				a_word_has_been_found = true;
 
 				// The bonus is credited only when word5 is the level's last word.
 				if (number_word_current_lvl == 5)
@@ -1544,7 +1544,7 @@ public partial class gmScript : MonoBehaviour
 				onClickCircleLetter.is_selected_letter7 = false;
 				onClickCircleLetter.is_selected_letter8 = false;
 
-				a_word_hass_been_found = true;
+				a_word_has_been_found = true;
 
 				// The bonus is credited only when word6 is the level's last word.
 				if (number_word_current_lvl == 6)

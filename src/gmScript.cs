@@ -385,7 +385,7 @@ public partial class gmScript : MonoBehaviour
     public static bool guessed_word4;
     public static bool guessed_word5;
     public static bool guessed_word6;
-    public static bool a_word_hass_been_found;
+    public static bool a_word_has_been_found;
     public static bool already_won;
     public static bool language_changed;
     public static bool firstPlay;
@@ -442,7 +442,7 @@ public partial class gmScript : MonoBehaviour
     /// <summary>
     /// This flag is static, so once set it stays set across scene reloads until the code clears it.
     /// </summary>
-    public static bool arlready_played;
+    public static bool already_played;
 
     private static Func<string, int> al;
 }

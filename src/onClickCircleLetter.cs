@@ -30,13 +30,13 @@ public class onClickCircleLetter : MonoBehaviour {
     public static bool is_selected_letter6;
     public static bool is_selected_letter7;
     public static bool is_selected_letter8;
-    private Vector3 draggedObject1Pos = new Vector3(0, 0, 0);
+    private Vector3 lastPickedObjectPos = new Vector3(0, 0, 0);
     private Vector3[] draggedObjectsPositions = new Vector3[8];
     private string[] current_touched_objects_names = new string[8];
     public static bool every_letter_selected; 
     private bool selectedItem = false;
     private GameObject draggedObject;
-    private GameObject[] Currrent_Selected_Objects = new GameObject[8];
+    private GameObject[] Current_Selected_Objects = new GameObject[8];
     /// <summary>
     /// Seven slots because eight picked letters need at most seven connecting lines; every loop
     /// that deletes lines guards with i &lt; 7.
@@ -45,20 +45,20 @@ public class onClickCircleLetter : MonoBehaviour {
     private int Number_Pos;
     public  bool already_selected = false;
     /// <summary>
-    /// Static so another script can set it through resetLines1; the clearing happens in
-    /// resetLines2, which only Start calls.
+    /// Static so another script can set it through requestLinesReset; the clearing happens in
+    /// resetLines, which only Start calls.
     /// </summary>
     public static bool reset_lines_circles = false ; 
 
 
 
     /// <summary>
-    /// The reset flag is read once here, so a request made through resetLines1 takes effect only
-    /// when this component starts again.
+    /// The reset flag is read once here, so a request made through requestLinesReset takes effect
+    /// only when this component starts again.
     /// </summary>
     void Start() {
         if(reset_lines_circles == true) {
-            resetLines2();
+            resetLines();
             reset_lines_circles = false;
 
         }
@@ -109,7 +109,7 @@ public class onClickCircleLetter : MonoBehaviour {
 
                                 // Compares against every slot, not just the first Number_Pos, so
                                 // names left from an earlier drag count too. unselectedItem and
-                                // resetLines2 overwrite used slots with "0" so they stop matching.
+                                // resetLines overwrite used slots with "0" so they stop matching.
                                 if (current_touched_objects_names[i] == item.name)
                                 {
                                     already_selected = true;
@@ -122,16 +122,16 @@ public class onClickCircleLetter : MonoBehaviour {
                             // flag is cleared right after, so each frame checks afresh.
                             if (already_selected == false)
                             {
-                                draggedObject1Pos = item.transform.position;
+                                lastPickedObjectPos = item.transform.position;
                                 // Written before the increment, so after the third pick Number_Pos
                                 // is 3 and the picks sit in slots 0 to 2.
                                 current_touched_objects_names[Number_Pos] = item.name;
-                                Currrent_Selected_Objects[Number_Pos] = hit.transform.gameObject;
-                                Currrent_Selected_Objects[Number_Pos].transform.localScale = new Vector3(1f, 1f, 0f);
+                                Current_Selected_Objects[Number_Pos] = hit.transform.gameObject;
+                                Current_Selected_Objects[Number_Pos].transform.localScale = new Vector3(1f, 1f, 0f);
                                 draggedObjectsPositions[Number_Pos] = item.transform.position;
                                 Number_Pos++;
                                 //do the following only if we are passing a new circle and not coming back to an already selected 
-                                if (current_circle_name != item.name || gmScript.a_word_hass_been_found == false)
+                                if (current_circle_name != item.name || gmScript.a_word_has_been_found == false)
                                 {
 
                                     current_selected_letter = item.GetComponent<TextMesh>().text;
@@ -281,7 +281,7 @@ public class onClickCircleLetter : MonoBehaviour {
 
 
                 // Drawn every frame while dragging, from the last picked box to the pointer.
-                gmScript.DrawFingerLine(draggedObject1Pos, pos, Color.red, 0.2f);
+                gmScript.DrawFingerLine(lastPickedObjectPos, pos, Color.red, 0.2f);
                 // All lines are redrawn every frame from the stored positions. Example: with
                 // Number_Pos 3, slot 0 joins picks 1 to 2 and slot 1 joins picks 0 to 1, so slot 0
                 // always holds the newest segment.
@@ -318,12 +318,12 @@ public class onClickCircleLetter : MonoBehaviour {
 
                 // On a found word the boxes shrink back and the lines go while the finger is still
                 // down. Number_Pos is not reset here; that happens on release.
-                if (gmScript.a_word_hass_been_found == true)
+                if (gmScript.a_word_has_been_found == true)
                 {
                     for (int i = 0; i < Number_Pos; i++)
                     {
                         // The resting box scale; unselectedItem restores the same value.
-                        Currrent_Selected_Objects[i].transform.localScale = new Vector3(0.5463755f, 0.5463758f, 0f);
+                        Current_Selected_Objects[i].transform.localScale = new Vector3(0.5463755f, 0.5463758f, 0f);
                         if (i < 7)
                         {
                             gmScript.DeleteLine(lines_to_delete[i]);
@@ -523,7 +523,7 @@ public class onClickCircleLetter : MonoBehaviour {
             {
                 // Only the first Number_Pos slots are reset. Slots past that may still hold
                 // objects from an earlier, longer drag.
-                Currrent_Selected_Objects[i].transform.localScale = new Vector3(0.5463755f, 0.5463758f, 0f);
+                Current_Selected_Objects[i].transform.localScale = new Vector3(0.5463755f, 0.5463758f, 0f);
 
                 
                 if (current_touched_objects_names[i] == "circle_letter_box1")
@@ -585,7 +585,7 @@ public class onClickCircleLetter : MonoBehaviour {
         is_selected_letter7 = false;
         is_selected_letter8 = false;
 
-        gmScript.a_word_hass_been_found = false;
+        gmScript.a_word_has_been_found = false;
 
         if (every_letter_selected == true)
         {
@@ -596,7 +596,7 @@ public class onClickCircleLetter : MonoBehaviour {
     /// <summary>
     /// Only sets the flag. The actual clearing waits until Start runs on this component.
     /// </summary>
-    public static void resetLines1()
+    public static void requestLinesReset()
     {
         reset_lines_circles = true;
     }
@@ -605,7 +605,7 @@ public class onClickCircleLetter : MonoBehaviour {
     /// Like unselectedItem, but the box and balloon scales are left as they are; only the lines,
     /// names and word state are cleared.
     /// </summary>
-    private void resetLines2()
+    private void resetLines()
     {
         selectedItem = false;
         
@@ -634,7 +634,7 @@ public class onClickCircleLetter : MonoBehaviour {
         is_selected_letter7 = false;
         is_selected_letter8 = false;
 
-        gmScript.a_word_hass_been_found = false;
+        gmScript.a_word_has_been_found = false;
 
         if (every_letter_selected == true)
         {

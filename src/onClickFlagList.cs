@@ -72,7 +72,7 @@ public class onClickFlagList : MonoBehaviour {
         randomSprite.Added_Sprites_List_Word5 = new string[8];
         randomSprite.Added_Sprites_List_Word6 = new string[8];
 
-        onClickCircleLetter.resetLines1();
+        onClickCircleLetter.requestLinesReset();
 
         setSettingsFlag();
         
