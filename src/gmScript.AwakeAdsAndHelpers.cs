@@ -396,7 +396,7 @@ public partial class gmScript : MonoBehaviour
         bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
         // The request has no targeting, and the banner is shown at the top as soon as the load is
         // issued.
-        AdRequest request = (new AdRequest.Builder()).Build();
+        AdRequest request = new AdRequest.Builder().Build();
 
         // Load the banner with the request.
         bannerView.LoadAd(request);

@@ -196,8 +196,7 @@ public partial class gmScript : MonoBehaviour
         // Unity does not swap scenes on the LoadScene call itself; it does so at the end of the
         // frame. So the lines after it still run on this instance, and the level increment and
         // save below happen before the reloaded scene reads them.
-        var scene = SceneManager.GetActiveScene().buildIndex;
-        SceneManager.LoadScene(scene, LoadSceneMode.Single);
+        SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex, LoadSceneMode.Single);
         // The level number is bumped only after the per-level save data above has been cleared. If
         // a quit lands between the clearing and setCurrentLvl, the old level restarts from empty
         // progress and is not skipped.

@@ -62,11 +62,10 @@ public partial class gmScript: MonoBehaviour
 
 
         //2- split the words written in the text file line by line (put then in an array composed of strings so we can treat the way we want afterward)
-        var contents = bindata.text;
         // Words must be separated by "\r\n" in the level file, because the split looks only for
         // that pair. A file saved with bare "\n" line ends comes back as one element holding every
         // word. A trailing line break adds an empty last element; the empty checks below skip it.
-        string[] words_of_cur_lvl = Regex.Split(contents, "\r\n"); // words_of_cur_lvl is an array with all the words of the current level
+        string[] words_of_cur_lvl = Regex.Split(bindata.text, "\r\n"); // words_of_cur_lvl is an array with all the words of the current level
 
         // Unload the text file until next use to reduse RAM usage
         Resources.UnloadAsset(bindata);

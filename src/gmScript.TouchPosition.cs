@@ -10,8 +10,7 @@ public partial class gmScript: MonoBehaviour {
 	private Vector2 CurrentTouchPosition {
 		get {
 			// Requires a camera tagged MainCamera, otherwise Camera.main is null.
-			Vector2 CurrentTouchPosition = Camera.main.ScreenToWorldPoint (Input.mousePosition);
-			return CurrentTouchPosition;
+			return Camera.main.ScreenToWorldPoint (Input.mousePosition);
 		}
 	}
 }

@@ -443,6 +443,4 @@ public partial class gmScript : MonoBehaviour
     /// This flag is static, so once set it stays set across scene reloads until the code clears it.
     /// </summary>
     public static bool already_played;
-
-    private static Func<string, int> al;
 }

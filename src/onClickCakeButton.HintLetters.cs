@@ -34,7 +34,7 @@ public partial class onClickCakeButton : MonoBehaviour
     /// Stop before Play so a burst already running restarts from the beginning. The letter is
     /// written only after the one-second wait, so it appears once the balloon has burst.
     /// </summary>
-    public System.Collections.IEnumerator BalloonExplosionAnim(ParticleSystem BalloonExplosion, TextMesh Letter, char LetterChar)
+    public IEnumerator BalloonExplosionAnim(ParticleSystem BalloonExplosion, TextMesh Letter, char LetterChar)
     {
         BalloonExplosion.Stop();
         BalloonExplosion.Play();

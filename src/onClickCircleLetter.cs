@@ -79,8 +79,7 @@ public class onClickCircleLetter : MonoBehaviour {
 
             if (selectedItem)
             {
-                Vector2 mousePos = new Vector2();
-                mousePos = Input.mousePosition;
+                Vector2 mousePos = Input.mousePosition;
 
                 GameObject item;
 
@@ -500,9 +499,7 @@ public class onClickCircleLetter : MonoBehaviour {
     {
         get
         {
-            Vector2 inputPos;
-            inputPos = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-            return inputPos;
+            return Camera.main.ScreenToWorldPoint(Input.mousePosition);
 
         }
     }
